@@ -1,0 +1,14 @@
+using System.ServiceModel;
+
+namespace Stok.Lib.CInterface
+{
+    /// <summary>
+    /// The single operation takes and returns the same request type.
+    /// </summary>
+    [ServiceContract]
+    public interface IListeStokDepoMiktarSV
+    {
+        [OperationContract]
+        ListeStokDepoMiktarType StokDepoMiktarYukle(ListeStokDepoMiktarType pType);
+    }
+}

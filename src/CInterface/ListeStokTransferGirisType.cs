@@ -1,0 +1,80 @@
+using GalvarexGenel.Lib.CLib;
+using GalvarexDestek.Lib.CIstek;
+
+using System;
+using System.Data;
+
+namespace Stok.Lib.CInterface
+{
+    #region General or Instance Methods
+
+    //Class-----------------------------------------------------------------------------
+    public class ListeStokTransferGirisType
+    {
+        //Default Variables
+        /// <summary>
+        /// FisId
+        /// </summary>
+        public long Id = 0;
+        /// <summary>
+        /// IslemYili
+        /// </summary>
+        public int IslemYili = 0;
+        /// <summary>
+        /// FirmaId
+        /// </summary>
+        public long FirmaId = 0;
+        /// <summary>
+        /// StokKartId
+        /// </summary>
+        public long StokKartId = 0;
+        /// <summary>
+        /// CariKartId
+        /// </summary>
+        public long CariKartId = 0;
+
+        /// <summary>
+        /// BslFisTarihi
+        /// </summary>
+        public DateTime? BslFisTarihi = null;
+        /// <summary>
+        /// BtsFisTarihi
+        /// </summary>
+        public DateTime? BtsFisTarihi = null;
+        /// <summary>
+        /// DepoId
+        /// </summary>
+        public long DepoId = 0;
+        /// <summary>
+        /// KullaniciAlisFiyatiniGorebilir
+        /// </summary>
+        public bool KullaniciAlisFiyatiniGorebilir = false;
+
+        /// <summary>
+        /// IslemSonuc
+        /// </summary>
+        public bool IslemSonuc = false;
+        /// <summary>
+        /// IslemSonucAciklama
+        /// </summary>
+        public string IslemSonucAciklama = "";
+
+        //Default Variables-End
+
+        public DataSet Data = new DataSet();
+        /// <summary>
+        /// General parameters sent with this request. Only this list type carries them, next to the
+        /// KullaniciAlisFiyatiniGorebilir flag.
+        /// </summary>
+        public GalvarexGenelParametreCL GalvarexGenelParametreCLib = new GalvarexGenelParametreCL();
+        /// <summary>
+        /// Request control data sent with the service call; the result rows come back in Data.
+        /// </summary>
+        public ServisIstek ServisKontrol = new ServisIstek();
+
+    }
+    //Class-End-------------------------------------------------------------------------
+
+
+    #endregion
+}
