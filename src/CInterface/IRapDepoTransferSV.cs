@@ -1,4 +1,4 @@
-using LinaGenel.Lib.CInterface;
+using GalvarexGenel.Lib.CInterface;
 using System.ServiceModel;
 
 namespace Stok.Lib.CInterface
@@ -16,7 +16,7 @@ namespace Stok.Lib.CInterface
         [OperationContract]
         RapDepoTransferType Liste(RapDepoTransferType pType);
         /// <summary>
-        /// DosyaType comes from LinaGenel.Lib.CInterface, which this file imports.
+        /// DosyaType comes from GalvarexGenel.Lib.CInterface, which this file imports.
         /// </summary>
         [OperationContract]
         DosyaType OkuIdRapor(DosyaType pType);

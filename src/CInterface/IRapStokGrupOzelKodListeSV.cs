@@ -1,4 +1,4 @@
-using LinaGenel.Lib.CInterface;
+using GalvarexGenel.Lib.CInterface;
 using System.ServiceModel;
 
 namespace Stok.Lib.CInterface

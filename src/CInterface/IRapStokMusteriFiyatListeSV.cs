@@ -2,12 +2,12 @@ using System.ServiceModel;
 using Stok.Lib.Data;
 using Stok.Lib.HighCharts;
 using Stok.Lib.HighCharts.Web.Usercontrol;
-using LinaGenel.Lib.CInterface;
+using GalvarexGenel.Lib.CInterface;
 
 namespace Stok.Lib.CInterface
 {
 	/// <summary>
-	/// Report contract; OkuIdRapor uses the shared DosyaType from LinaGenel.Lib.
+	/// Report contract; OkuIdRapor uses the shared DosyaType from GalvarexGenel.Lib.
 	/// </summary>
 	[ServiceContract]
 	public interface IRapStokMusteriFiyatListeSV

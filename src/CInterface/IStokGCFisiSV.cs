@@ -2,7 +2,7 @@ using System.ServiceModel;
 using Stok.Lib.HighCharts;
 using Stok.Lib.Data;
 using Stok.Lib.HighCharts.Web.Usercontrol;
-using LinaGenel.Lib.CInterface;
+using GalvarexGenel.Lib.CInterface;
 
 namespace Stok.Lib.CInterface
 {

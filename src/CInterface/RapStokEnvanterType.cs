@@ -1,5 +1,5 @@
-using LinaDestek.Lib.CIstek;
-using LinaGenel.Lib.CLib;
+using GalvarexDestek.Lib.CIstek;
+using GalvarexGenel.Lib.CLib;
 using Stok.Lib.CLib;
 using System;
 using System.Data;

@@ -1,5 +1,5 @@
-using LinaDestek.Lib.CIstek;
-using LinaGenel.Lib.CLib;
+using GalvarexDestek.Lib.CIstek;
+using GalvarexGenel.Lib.CLib;
 using Stok.Lib.CLib;
 using System;
 using System.Data;
@@ -40,7 +40,7 @@ namespace Stok.Lib.CInterface
         /// <summary>
         /// The parameter holder starts non-null, so callers can fill it without a check.
         /// </summary>
-        public LinaGenelParametreCL LinaGenelParametreCLib = new LinaGenelParametreCL();
+        public GalvarexGenelParametreCL LinaGenelParametreCLib = new GalvarexGenelParametreCL();
         public DataSet Data = new DataSet();
         public ServisIstek ServisKontrol = new ServisIstek();
     }

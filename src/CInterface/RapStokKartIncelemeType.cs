@@ -1,4 +1,4 @@
-using LinaDestek.Lib.CIstek;
+using GalvarexDestek.Lib.CIstek;
 using Stok.Lib.CLib;
 using System;
 using System.Data;

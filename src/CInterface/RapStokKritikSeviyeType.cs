@@ -1,4 +1,4 @@
-using LinaDestek.Lib.CIstek;
+using GalvarexDestek.Lib.CIstek;
 using System.Data;
 
 namespace Stok.Lib.CInterface

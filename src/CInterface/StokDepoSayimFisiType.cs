@@ -1,5 +1,5 @@
-using LinaDestek.Lib.CIstek;
-using LinaGenel.Lib.CLib;
+using GalvarexDestek.Lib.CIstek;
+using GalvarexGenel.Lib.CLib;
 using Stok.Lib.CLib;
 using System;
 using System.Collections.Generic;
@@ -54,7 +54,7 @@ namespace Stok.Lib.CInterface
         public StokDepoMiktarCL StokDepoMiktarCLib = new StokDepoMiktarCL();
         public StokFisCL StokFisCLib = new StokFisCL();
         public List<StokHareketCL> StokHareketListCLib = new List<StokHareketCL>();
-        public LinaGenelParametreCL LinaGenelParametreCLib = new LinaGenelParametreCL();
+        public GalvarexGenelParametreCL LinaGenelParametreCLib = new GalvarexGenelParametreCL();
         /// <summary>
         /// The list starts empty, never null, so Add and foreach work without a check.
         /// </summary>

@@ -1,5 +1,5 @@
-using LinaDestek.Lib.CIstek;
-using LinaGenel.Lib.CLib;
+using GalvarexDestek.Lib.CIstek;
+using GalvarexGenel.Lib.CLib;
 using Stok.Lib.CLib;
 using System;
 using System.Collections.Generic;
@@ -54,7 +54,7 @@ namespace Stok.Lib.CInterface
         /// </summary>
         public bool IslemSonuc = false;
         public string IslemSonucAciklama = "";
-        public LinaGenelParametreCL LinaGenelParametreCLib = new LinaGenelParametreCL();
+        public GalvarexGenelParametreCL LinaGenelParametreCLib = new GalvarexGenelParametreCL();
         public StokKartCL StokKartCLib = new StokKartCL();
         public StokFisCL StokFisCLib = new StokFisCL();
         /// <summary>

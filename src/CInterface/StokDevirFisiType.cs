@@ -1,5 +1,5 @@
-using LinaDestek.Lib.CIstek;
-using LinaGenel.Lib.CLib;
+using GalvarexDestek.Lib.CIstek;
+using GalvarexGenel.Lib.CLib;
 using Stok.Lib.CLib;
 using System;
 using System.Collections.Generic;
@@ -59,7 +59,7 @@ namespace Stok.Lib.CInterface
         /// indexer to overwrite.
         /// </summary>
         public Dictionary<int, decimal> StokFiyatListesi = new Dictionary<int, decimal>();
-        public LinaGenelParametreCL LinaGenelParametreCLib = new LinaGenelParametreCL();
+        public GalvarexGenelParametreCL LinaGenelParametreCLib = new GalvarexGenelParametreCL();
         public DataSet Data = new DataSet();
         public ServisIstek ServisKontrol = new ServisIstek();
     }

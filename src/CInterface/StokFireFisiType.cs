@@ -1,5 +1,5 @@
-using LinaDestek.Lib.CIstek;
-using LinaGenel.Lib.CLib;
+using GalvarexDestek.Lib.CIstek;
+using GalvarexGenel.Lib.CLib;
 using Stok.Lib.CLib;
 using System;
 using System.Collections.Generic;
@@ -47,7 +47,7 @@ namespace Stok.Lib.CInterface
         /// </summary>
         public StokFisCL StokFisCLib = new StokFisCL();
         public List<StokHareketCL> StokHareketListCLib = new List<StokHareketCL>();
-        public LinaGenelParametreCL LinaGenelParametreCLib = new LinaGenelParametreCL();
+        public GalvarexGenelParametreCL LinaGenelParametreCLib = new GalvarexGenelParametreCL();
         /// <summary>
         /// Data starts as an empty DataSet rather than null.
         /// </summary>

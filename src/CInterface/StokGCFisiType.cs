@@ -1,5 +1,5 @@
-using LinaDestek.Lib.CIstek;
-using LinaGenel.Lib.CLib;
+using GalvarexDestek.Lib.CIstek;
+using GalvarexGenel.Lib.CLib;
 using Stok.Lib.CLib;
 using System;
 using System.Collections.Generic;
@@ -56,7 +56,7 @@ namespace Stok.Lib.CInterface
         /// The line list starts empty, never null.
         /// </summary>
         public List<StokHareketCL> StokHareketListCLib = new List<StokHareketCL>();
-        public LinaGenelParametreCL LinaGenelParametreCLib = new LinaGenelParametreCL();
+        public GalvarexGenelParametreCL LinaGenelParametreCLib = new GalvarexGenelParametreCL();
         public DataSet Data = new DataSet();
         public ServisIstek ServisKontrol = new ServisIstek();
     }

@@ -1,5 +1,5 @@
-using LinaDestek.Lib.CIstek;
-using LinaGenel.Lib.CLib;
+using GalvarexDestek.Lib.CIstek;
+using GalvarexGenel.Lib.CLib;
 using Stok.Lib.CLib;
 using System;
 using System.Collections.Generic;
@@ -54,7 +54,7 @@ namespace Stok.Lib.CInterface
         public List<StokPeriyodikHizmetCL> StokPeriyodikHizmetCLibList = new List<StokPeriyodikHizmetCL>();
         public List<StokDigerBarkodlarCL> StokDigerBarkodlarCLibList = new List<StokDigerBarkodlarCL>();
         public List<StokKartMaliyetFiyatCL> StokKartMaliyetFiyatCLibList = new List<StokKartMaliyetFiyatCL>();
-        public LinaGenelParametreCL LinaGenelParametreCLib = new LinaGenelParametreCL();
+        public GalvarexGenelParametreCL LinaGenelParametreCLib = new GalvarexGenelParametreCL();
         public DataSet Data = new DataSet();
         public ServisIstek ServisKontrol = new ServisIstek();
     }

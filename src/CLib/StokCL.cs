@@ -1,6 +1,5 @@
 using System;
-using LinaDestek.Lib.Common;
-using Lina.Common;
+using Galvarex.Common;
 using Stok.Lib.CLib;
 using System.Data;
 using System.Linq;

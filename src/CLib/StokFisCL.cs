@@ -1,6 +1,5 @@
-using Lina.Common;
-using LinaDestek.Lib.Common;
-using LinaDestek.Lib.Vt;
+using Galvarex.Common;
+using GalvarexDestek.Lib.Vt;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -759,7 +758,7 @@ namespace Stok.Lib.CLib
         {
             String _met = "";
             _met = SqlVtIslem.GetUpdate(_degisenObje);
-            _met = "Update " + _tabloAdi + " SET " + _met + " Where ID = " + ObjeDonustur.LinaLong(_id);
+            _met = "Update " + _tabloAdi + " SET " + _met + " Where ID = " + ObjeDonustur.GalvarexLong(_id);
             return _met;
         }
 

@@ -1,5 +1,4 @@
-using LinaDestek.Lib.Common;
-using Lina.Common;
+using Galvarex.Common;
 using Stok.Lib.CLib;
 using System.Data;
 
