@@ -936,7 +936,7 @@ namespace Stok.Lib.CLib
         /// </summary>
         public void SetDegisenlerBosalt(string _kolonAdi)
         {          
-            _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpper();
             // Removing the key and adding it again leaves the entry holding null.
             if (_degisenObje.ContainsKey(_kolonAdi))
             {
@@ -951,9 +951,8 @@ namespace Stok.Lib.CLib
         /// </summary>
         public void SetDegisenlerKaldir(string _kolonAdi)
         {
-            _kolonAdi.ToUpper();
-            // The key is matched exactly as passed, so it must be written the way the setters
-            // write it, for example "SATISFIYATI1".
+            _kolonAdi = _kolonAdi.ToUpper();
+            // The name is upper-cased first, because the setters write their columns upper-case.
             if (_degisenObje.ContainsKey(_kolonAdi))
             {
                 _degisenObje.Remove(_kolonAdi);               
