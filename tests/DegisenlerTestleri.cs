@@ -1,3 +1,4 @@
+using System.Globalization;
 using Stok.Lib.CLib;
 using Xunit;
 
@@ -44,6 +45,23 @@ namespace Stok.Lib.Tests
             detay.SetDegisenler(1L);
             detay.SetDegisenlerKaldir("stokKartId");
             Assert.Empty(detay.DegisenObje);
+
+            var kultur = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("tr-TR");
+            try
+            {
+                var hareket = new StokHareketCL();
+                hareket.StokKartId = 1;
+                hareket.SetDegisenler(1L);
+                hareket.SetDegisenlerBosalt("stokKartid");
+                Assert.Null(hareket.DegisenObje["STOKKARTID"]);
+                hareket.SetDegisenlerKaldir("stokKartid");
+                Assert.Empty(hareket.DegisenObje);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = kultur;
+            }
         }
 
         [Fact]

@@ -1201,9 +1201,9 @@ namespace Stok.Lib.CLib
         /// </summary>
         public void SetDegisenlerBosalt(string _kolonAdi)
         {
-            // The argument must not be null; ToUpper would throw. Upper-casing matches the keys
-            // the setters record.
-            _kolonAdi = _kolonAdi.ToUpper();
+            // The argument must not be null; ToUpperInvariant would throw. Upper-casing matches the
+            // keys the setters record.
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             if (_degisenObje.ContainsKey(_kolonAdi))
             {
                 _degisenObje.Remove(_kolonAdi);
@@ -1218,7 +1218,7 @@ namespace Stok.Lib.CLib
         /// </summary>
         public void SetDegisenlerKaldir(string _kolonAdi)
         {
-            _kolonAdi = _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             if (_degisenObje.ContainsKey(_kolonAdi))
             {
                 _degisenObje.Remove(_kolonAdi);

@@ -210,7 +210,7 @@ namespace Stok.Lib.CLib
         /// </summary>
         public void SetDegisenlerBosalt(string _kolonAdi)
         {
-            _kolonAdi = _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             if (_degisenObje.ContainsKey(_kolonAdi))
             {
                 _degisenObje.Remove(_kolonAdi);
@@ -223,7 +223,7 @@ namespace Stok.Lib.CLib
         /// </summary>
         public void SetDegisenlerKaldir(string _kolonAdi)
         {
-            _kolonAdi = _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             if (_degisenObje.ContainsKey(_kolonAdi))
             {
                 _degisenObje.Remove(_kolonAdi);

@@ -936,7 +936,7 @@ namespace Stok.Lib.CLib
         /// </summary>
         public void SetDegisenlerBosalt(string _kolonAdi)
         {          
-            _kolonAdi = _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             // Removing the key and adding it again leaves the entry holding null.
             if (_degisenObje.ContainsKey(_kolonAdi))
             {
@@ -951,7 +951,7 @@ namespace Stok.Lib.CLib
         /// </summary>
         public void SetDegisenlerKaldir(string _kolonAdi)
         {
-            _kolonAdi = _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             // The name is upper-cased first, because the setters write their columns upper-case.
             if (_degisenObje.ContainsKey(_kolonAdi))
             {

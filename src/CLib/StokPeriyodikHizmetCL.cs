@@ -115,11 +115,11 @@ namespace Stok.Lib.CLib
         }
         /// <summary>
         /// Keeps the key so the column still appears, with a null value. The name must not be null,
-        /// because ToUpper is called on it.
+        /// because ToUpperInvariant is called on it.
         /// </summary>
         public void SetDegisenlerBosalt(string _kolonAdi)
         {
-            _kolonAdi = _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             if (_degisenObje.ContainsKey(_kolonAdi))
             {
                 _degisenObje.Remove(_kolonAdi);
@@ -132,7 +132,7 @@ namespace Stok.Lib.CLib
         /// </summary>
         public void SetDegisenlerKaldir(string _kolonAdi)
         {
-            _kolonAdi = _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             if (_degisenObje.ContainsKey(_kolonAdi))
             {
                 _degisenObje.Remove(_kolonAdi);

@@ -154,7 +154,7 @@ namespace Stok.Lib.CLib
         /// </summary>
         public void SetDegisenlerBosalt(string _kolonAdi)
         {
-            _kolonAdi = _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
 
             if (_degisenObje.ContainsKey(_kolonAdi))
             {
@@ -168,7 +168,7 @@ namespace Stok.Lib.CLib
         /// </summary>
         public void SetDegisenlerKaldir(string _kolonAdi)
         {
-            _kolonAdi = _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
 
             if (_degisenObje.ContainsKey(_kolonAdi))
             {
