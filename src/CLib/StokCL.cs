@@ -38,7 +38,7 @@ namespace Stok.Lib.CLib
             _dt.Columns.Add("ID", typeof(int));
             _dt.Columns.Add("ADI", typeof(string));
             // int değerlere göre iterasyon yapıyorum
-            for (StokKartCinsiEnum i = StokKartCinsiEnum.Stok; i <= (StokKartCinsiEnum)StokCL.StokKartCinsiEnum.GetValues(typeof(StokCL.StokKartCinsiEnum)).Cast<StokCL.StokKartCinsiEnum>().Last(); i++)
+            for (StokKartCinsiEnum i = StokKartCinsiEnum.Stok; i <= StokCL.StokKartCinsiEnum.GetValues(typeof(StokCL.StokKartCinsiEnum)).Cast<StokCL.StokKartCinsiEnum>().Last(); i++)
             {
                 // Olası değerler içinde tanımlı mı diye kontrol
                 if (Enum.IsDefined(typeof(StokKartCinsiEnum), i))
@@ -60,7 +60,7 @@ namespace Stok.Lib.CLib
             _dt.Columns.Add("ID", typeof(int));
             _dt.Columns.Add("ADI", typeof(string));
             // int değerlere göre iterasyon yapıyorum
-            for (StokKartCinsiEnum i = StokKartCinsiEnum.Stok; i <= (StokKartCinsiEnum)StokCL.StokKartCinsiEnum.GetValues(typeof(StokCL.StokKartCinsiEnum)).Cast<StokCL.StokKartCinsiEnum>().Last(); i++)
+            for (StokKartCinsiEnum i = StokKartCinsiEnum.Stok; i <= StokCL.StokKartCinsiEnum.GetValues(typeof(StokCL.StokKartCinsiEnum)).Cast<StokCL.StokKartCinsiEnum>().Last(); i++)
             {
                 // Olası değerler içinde tanımlı mı diye kontrol
                 if (haricTurId != (int)i && Enum.IsDefined(typeof(StokKartCinsiEnum), i))
