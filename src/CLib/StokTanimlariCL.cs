@@ -271,7 +271,7 @@ namespace Stok.Lib.CLib
 
             // Walks from the first value to the highest defined value. Enum.GetValues returns
             // values sorted, so Last() is the largest.
-            for (i = FisKesilmeTuru.Merkez; i <= Enumerable.Cast<FisKesilmeTuru>(Enum.GetValues(typeof(FisKesilmeTuru))).Last(); i++)
+            for (i = FisKesilmeTuru.Merkez; i <= Enum.GetValues(typeof(FisKesilmeTuru)).Cast<FisKesilmeTuru>().Last(); i++)
             {
                 // Skips numbers inside the range that have no enum member.
                 if (Enum.IsDefined(typeof(FisKesilmeTuru), i) == true)
@@ -321,7 +321,7 @@ namespace Stok.Lib.CLib
             StokKapmanyaTuru i;
 
             // The members run 1 through 6 without gaps, so every value in the walk is defined.
-            for (i = StokKapmanyaTuru.TutarIndirim; i <= Enumerable.Cast<StokKapmanyaTuru>(Enum.GetValues(typeof(StokKapmanyaTuru))).Last(); i++)
+            for (i = StokKapmanyaTuru.TutarIndirim; i <= Enum.GetValues(typeof(StokKapmanyaTuru)).Cast<StokKapmanyaTuru>().Last(); i++)
             {
                 if (Enum.IsDefined(typeof(StokKapmanyaTuru), i) == true)
                 {
@@ -422,7 +422,7 @@ namespace Stok.Lib.CLib
 
             BarkodTurleri i;
 
-            for (i = BarkodTurleri.EAN8; i <= Enumerable.Cast<BarkodTurleri>(Enum.GetValues(typeof(BarkodTurleri))).Last(); i++)
+            for (i = BarkodTurleri.EAN8; i <= Enum.GetValues(typeof(BarkodTurleri)).Cast<BarkodTurleri>().Last(); i++)
             {
                 // Values 6 to 10 are not defined in BarkodTurleri, so this check leaves them out.
                 // The table has rows 1 to 5 and 11.
