@@ -857,7 +857,7 @@ namespace Stok.Lib.CLib
             set
             {
                 _stopajOran = value;
-                // The property is StopajOrani, but the column is STOPAJORANI.
+                // The field is _stopajOran, but the column keeps the property's name, STOPAJORANI.
                 _kolonAdi = "STOPAJORANI";
             }
         }
